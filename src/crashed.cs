@@ -1,0 +1,28 @@
+using UnityEngine;
+
+[System.Serializable]
+public class crashed : MonoBehaviour
+{
+public Texture2D tryama;
+/// <summary>
+/// The inset is a fixed fraction of screen width. Integer division applies only to the y term: for
+/// width 800 that is -66, while the others stay fractional.
+/// </summary>
+public virtual void  Start (){
+	transform.guiTexture.pixelInset = new Rect (-Screen.width/5.21f,-Screen.width/12,Screen.width /2.608f,Screen.width /5);
+	
+	// A "dil" value of 2 selects the alternate-language texture; other values keep the scene
+	// texture.
+	if(PlayerPrefs.GetInt("dil")==2)
+		transform.guiTexture.texture =tryama;
+
+}
+
+public virtual void  Update (){
+
+
+
+}
+
+public virtual void Main(){}
+}

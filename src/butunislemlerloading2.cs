@@ -21,11 +21,11 @@ public virtual IEnumerator  Start (){
 	// The one-second wait lets the loading texture render for at least a frame before the blocking
 	// scene load starts.
 	yield return new WaitForSeconds (1);
-	// Each "bolumsayısı" value from 1 to 45 opens the scene of the same number, "oyunici" plus the
+	// Each "bolumsayısı" value from 1 to 45 opens its scene: "oyunici" for 1, else "oyunici" plus the
 	// value. Any other value, including a missing key read as 0, loads nothing and leaves this
 	// screen showing. A new level needs a matching branch here and its scene added to the build.
 	if (PlayerPrefs.GetInt("bolumsayısı")==1)
-	Application.LoadLevel("oyunici1");
+	Application.LoadLevel("oyunici");
 	if (PlayerPrefs.GetInt("bolumsayısı")==2)
 	Application.LoadLevel("oyunici2");
 	if (PlayerPrefs.GetInt("bolumsayısı")==3)

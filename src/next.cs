@@ -374,8 +374,7 @@ public virtual void  Update (){
 					
 			}
 				
-				// The scene before "oyunici2" is named "oyunici" with no number. This differs from
-				// the loader, which opens "oyunici1" for value 1.
+				// The scene before "oyunici2" is named "oyunici" with no number.
 				if(Application.loadedLevelName=="oyunici2")
 				{
 					Time.timeScale = 1;  

@@ -77,6 +77,7 @@ public class GameTests
 
 	[Theory]
 	[InlineData(45, "oyunici45")]
+	[InlineData(1, "oyunici")]
 	[InlineData(46, "bolumsec")]
 	public void LoaderOpensTheLevelAfterItsOneSecondWait(int value, string loaded)
 	{

@@ -2,6 +2,7 @@
 // stubs/UnityEngine. It builds the objects as the scenes would and runs frames, taps, clicks and
 // collisions; every result it prints comes from the game's scripts in src/.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 int value = args.Length > 0 ? int.Parse(args[0]) : 1;
@@ -22,20 +23,17 @@ Console.WriteLine($"level value {value} loaded: {Application.loadedLevelName}");
 
 Scene level = new Scene();
 Engine.Frame(0.1f);
-level.car.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject("yildizdondurenx") });
-level.car.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject("yildizdondurenxx") });
-for (int spot = 1; spot <= 4; spot++)
-	level.car.SendMessage("OnTriggerEnter", new GameObject("parknokta" + spot).AddComponent<Collider>());
+level.Hit("yildizdondurenx");
+level.Hit("yildizdondurenxx");
+level.Park();
 Engine.Frame(0.1f);
 
 foreach (GameObject panel in new[] { level.siyahgod, level.siyahcrash, level.siyahtimeup, level.siyahpaused })
 	if (panel.activeSelf)
 		Console.WriteLine($"panel showing: {panel.name}");
 Console.WriteLine($"stars: {level.yildizgosterg.GetComponent<yildizgosterge>().sayisi}");
-for (int n = 1; n <= 47; n++)
-	foreach (string key in new[] { "yildizsayisibolum" + n, "kilitsiz" + n })
-		if (PlayerPrefs.HasKey(key))
-			Console.WriteLine($"{key} = {PlayerPrefs.GetInt(key)}");
+foreach (string key in Scene.SavedKeys())
+	Console.WriteLine(key);
 
 // A finger on the next button, which next.cs lays out right of the centre: for a width of 800 its
 // corner is 66 right of and 40 below the centre, and it is 66 wide and high.
@@ -172,6 +170,36 @@ public class Scene
 		signals.anascript = anascript;
 		signals.shaderlow = shaderlow;
 		signals.shaderhigh = shaderhigh;
+	}
+
+	// The physics' part: the car hits a collider of that name.
+	public void Hit(string name)
+	{
+		car.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject(name) });
+	}
+
+	// The car enters (OnTriggerEnter) or leaves (OnTriggerExit) a park spot.
+	public void Trigger(string message, int spot)
+	{
+		car.SendMessage(message, new GameObject("parknokta" + spot).AddComponent<Collider>());
+	}
+
+	// The car covers all four park spots.
+	public void Park()
+	{
+		for (int spot = 1; spot <= 4; spot++)
+			Trigger("OnTriggerEnter", spot);
+	}
+
+	// The rating and unlock keys that PlayerPrefs holds, found by asking for each number.
+	public static List<string> SavedKeys()
+	{
+		List<string> keys = new List<string>();
+		for (int n = 0; n <= 50; n++)
+			foreach (string key in new[] { "yildizsayisibolum" + n, "kilitsiz" + n })
+				if (PlayerPrefs.HasKey(key))
+					keys.Add($"{key} = {PlayerPrefs.GetInt(key)}");
+		return keys;
 	}
 
 	static GameObject Graphic(string name)

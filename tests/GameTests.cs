@@ -33,43 +33,15 @@ public class GameTests
 		return level;
 	}
 
-	static void Trigger(Scene level, string message, int spot)
-	{
-		level.car.SendMessage(message, new GameObject("parknokta" + spot).AddComponent<Collider>());
-	}
-
-	static void Hit(Scene level, string name)
-	{
-		level.car.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject(name) });
-	}
-
-	static void Win(Scene level)
-	{
-		for (int spot = 1; spot <= 4; spot++)
-			Trigger(level, "OnTriggerEnter", spot);
-		Engine.Frame(0.1f);
-	}
-
-	static List<string> SavedKeys()
-	{
-		List<string> keys = new List<string>();
-		for (int n = 0; n <= 50; n++)
-			foreach (string key in new[] { "yildizsayisibolum" + n, "kilitsiz" + n })
-				if (PlayerPrefs.HasKey(key))
-					keys.Add(key + "=" + PlayerPrefs.GetInt(key));
-		return keys;
-	}
 
 	// What an ending leaves: shown objects, hidden controls, time, and the pause flag.
 	static string Shown(Scene level)
 	{
 		string shown = "";
-		foreach (GameObject gameObject in new[] { level.siyahgod, level.siyahcrash, level.siyahtimeup, level.siyahpaused, level.rest, level.men, level.nex, level.resum, level.paus, level.yildizgosterg, level.oyunsuresi })
+		foreach (GameObject gameObject in new[] { level.siyahgod, level.siyahcrash, level.siyahtimeup, level.siyahpaused, level.rest, level.men, level.nex, level.resum, level.paus, level.yildizgosterg, level.oyunsuresi,
+			level.zoomin, level.zoomout, level.fren, level.gaz, level.vites, level.kameracevir1, level.kameracevir2, level.kameracevir3, level.kameracevir4, level.direksiyon })
 			if (gameObject.activeSelf)
 				shown += gameObject.name + " ";
-		foreach (GameObject control in new[] { level.zoomin, level.zoomout, level.fren, level.gaz, level.vites, level.kameracevir1, level.kameracevir2, level.kameracevir3, level.kameracevir4, level.direksiyon })
-			if (control.activeSelf)
-				shown += control.name + " ";
 		return shown + "time " + Time.timeScale + " bariyer " + level.paus.GetComponent<paused>().bariyer;
 	}
 
@@ -119,18 +91,18 @@ public class GameTests
 	public void FourParkSpotsAtOnceWinAndSaveTheLevel()
 	{
 		Scene level = Level("oyunici45");
-		Trigger(level, "OnTriggerEnter", 1);
-		Trigger(level, "OnTriggerEnter", 2);
-		Trigger(level, "OnTriggerEnter", 3);
-		Trigger(level, "OnTriggerExit", 3);
-		Trigger(level, "OnTriggerEnter", 4);
+		level.Trigger("OnTriggerEnter", 1);
+		level.Trigger("OnTriggerEnter", 2);
+		level.Trigger("OnTriggerEnter", 3);
+		level.Trigger("OnTriggerExit", 3);
+		level.Trigger("OnTriggerEnter", 4);
 		Engine.Frame(0.1f);
 		Assert.Equal("paus yildizgosterg oyunsuresi " + Controls + "time 1 bariyer True", Shown(level));
 
-		Trigger(level, "OnTriggerEnter", 3);
+		level.Trigger("OnTriggerEnter", 3);
 		Engine.Frame(0.1f);
 		Assert.Equal("siyahgod rest men nex yildizgosterg oyunsuresi time 0 bariyer False", Shown(level));
-		Assert.Equal(new[] { "yildizsayisibolum1=0", "kilitsiz2=1" }, SavedKeys());
+		Assert.Equal(new[] { "yildizsayisibolum1 = 0", "kilitsiz2 = 1" }, Scene.SavedKeys());
 		Rect inset = level.yildizgosterg.guiTexture.pixelInset;
 		Assert.Equal((-100f, 200f), (inset.x, inset.width));
 	}
@@ -148,11 +120,12 @@ public class GameTests
 		{
 			Scene level = Level(scene);
 			level.yildizgosterg.GetComponent<yildizgosterge>().sayisi = stars[run];
-			Win(level);
-			List<string> expected = new List<string> { rating + "=" + saved[run] };
+			level.Park();
+			Engine.Frame(0.1f);
+			List<string> expected = new List<string> { rating + " = " + saved[run] };
 			if (unlock != null)
-				expected.Add(unlock + "=1");
-			Assert.Equal(expected, SavedKeys());
+				expected.Add(unlock + " = 1");
+			Assert.Equal(expected, Scene.SavedKeys());
 		}
 	}
 
@@ -160,13 +133,13 @@ public class GameTests
 	public void EachStarAddsOneDestroysItsStarAndPlaysThePickupSound()
 	{
 		Scene level = Level("oyunici45");
-		Hit(level, "yildizdondurenx");
-		Hit(level, "yildizdondurenxx");
+		level.Hit("yildizdondurenx");
+		level.Hit("yildizdondurenxx");
 		Assert.Equal(2, level.yildizgosterg.GetComponent<yildizgosterge>().sayisi);
 		Assert.False(level.yildizx);
 		Assert.False(level.yildizxx);
 		Assert.True(level.yildizxxx);
-		Hit(level, "yildizdondurenxxx");
+		level.Hit("yildizdondurenxxx");
 		Assert.Equal(3, level.yildizgosterg.GetComponent<yildizgosterge>().sayisi);
 		Assert.False(level.yildizxxx);
 		Assert.Equal(new[] { level.yildizalmasesi, level.yildizalmasesi, level.yildizalmasesi }, level.car.GetComponent<AudioSource>().played);
@@ -179,7 +152,7 @@ public class GameTests
 	public void ObstaclesEndTheRun(string obstacle, bool crashes, bool sound)
 	{
 		Scene level = Level("oyunici45");
-		Hit(level, obstacle);
+		level.Hit(obstacle);
 		Assert.Equal(crashes ? "siyahcrash rest men yildizgosterg oyunsuresi time 0 bariyer False"
 			: "paus yildizgosterg oyunsuresi " + Controls + "time 1 bariyer True", Shown(level));
 		Assert.Equal(sound ? new[] { level.carpmasesi } : new AudioClip[0], level.car.GetComponent<AudioSource>().played);

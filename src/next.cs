@@ -19,11 +19,11 @@ public virtual void  Update (){
 	
 	// All active touches are checked, so a tap on the button works even while other fingers are
 	// down.
-	foreach (Touch ua in Input.touches)
+	foreach (Touch dokunus in Input.touches)
 	{
-		if (ua.phase == TouchPhase.Began)
+		if (dokunus.phase == TouchPhase.Began)
 		{
-			if(buton.HitTest( ua.position ) )
+			if(buton.HitTest( dokunus.position ) )
 			{
 				
 

@@ -5,8 +5,8 @@ public class crashed : MonoBehaviour
 {
 public Texture2D tryama;
 /// <summary>
-/// The inset is a fixed fraction of screen width. Integer division applies only to the y term: for
-/// width 800 that is -66, while the others stay fractional.
+/// The inset is a fixed fraction of screen width. Integer division applies to the y and height
+/// terms: for width 800 they are -66 and 160, while x and width stay fractional.
 /// </summary>
 public virtual void  Start (){
 	transform.guiTexture.pixelInset = new Rect (-Screen.width/5.21f,-Screen.width/12,Screen.width /2.608f,Screen.width /5);

@@ -46,7 +46,7 @@ public class Scene
 {
 	public GameObject car, siyahgod, siyahcrash, siyahtimeup, siyahpaused, rest, men, nex, resum, paus;
 	public GameObject zoomin, zoomout, fren, gaz, vites, kameracevir1, kameracevir2, kameracevir3, kameracevir4, direksiyon, direkkaldirma;
-	public GameObject yildizgosterg, yildizx, yildizxx, yildizxxx, oyunsuresi, anascript, cars, cevre, engeller, sinyal;
+	public GameObject yildizgosterg, yildizx, yildizxx, yildizxxx, oyunsuresi, anascript, carBody, cevre, engeller, sinyal;
 	public AudioClip yildizalmasesi = new AudioClip { name = "yildizalmasesi" }, carpmasesi = new AudioClip { name = "carpmasesi" };
 	public Shader shaderlow = new Shader { name = "low" }, shadernormal = new Shader { name = "normal" }, shaderhigh = new Shader { name = "high" };
 
@@ -152,8 +152,8 @@ public class Scene
 		driver.parknoktasayisi = 0;
 		driver.oyunsuresi = oyunsuresi;
 
-		cars = Graphic("car body");
-		cars.AddComponent<grafikcar>().anascript = anascript;
+		carBody = Graphic("car body");
+		carBody.AddComponent<grafikcar>().anascript = anascript;
 		cevre = Graphic("cevre");
 		grafikcevre surroundings = cevre.AddComponent<grafikcevre>();
 		surroundings.anascript = anascript;

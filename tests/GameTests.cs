@@ -68,7 +68,7 @@ public class GameTests
 		Scene level = Level("oyunici45");
 		string State()
 		{
-			return string.Join(" ", level.cars.GetComponent<Renderer>().castShadows,
+			return string.Join(" ", level.carBody.GetComponent<Renderer>().castShadows,
 				level.cevre.GetComponent<Renderer>().material.shader?.name, level.cevre.GetComponent<Renderer>().castShadows,
 				level.engeller.GetComponent<Renderer>().material.shader?.name, level.engeller.GetComponent<Renderer>().castShadows,
 				level.sinyal.GetComponent<Renderer>().material.shader?.name, level.sinyal.GetComponent<Renderer>().castShadows);
